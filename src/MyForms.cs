@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 namespace com.zaltenex.forms {
-    class MyForms {
+    public class MyForms {
         public static void centerAndSizeForm(Form f, int frm_width, int frm_height) {
             f.Size = new Size(frm_width, frm_height);
 
