@@ -19,16 +19,14 @@ namespace com.zaltenex.forms {
         }
 
         public static void centerCtrlOnForm(Form f, Control c) {
-            // Uses the form's outer size, border and title bar included, so the control sits
-            // slightly right of and below the true client centre.
-            int c_left = (f.Width - c.Width) / 2;
-            int c_top = (f.Height - c.Height) / 2;
+            int c_left = (f.ClientSize.Width - c.Width) / 2;
+            int c_top = (f.ClientSize.Height - c.Height) / 2;
 
             c.Location = new Point(c_left, c_top);
         }
 
         public static void centerCtrlOnFormHorizontally(Form f, Control c) {
-            int c_left = (f.Width - c.Width) / 2;
+            int c_left = (f.ClientSize.Width - c.Width) / 2;
 
             // Keeps the current vertical position and only moves the control sideways.
             c.Location = new Point(c_left, c.Location.Y);
